@@ -1,0 +1,134 @@
+// Stand-in for the core construct library (Amazon.CDK): only the types and members that the three
+// parts use, written as bindings so that they run through the host stand-in like the parts' own.
+using Amazon.JSII.Runtime.Deputy;
+
+namespace Amazon.CDK
+{
+    [JsiiInterface(nativeType: typeof(IDependable), fullyQualifiedName: "@bellatia-cdk/core.IDependable")]
+    public interface IDependable
+    {
+    }
+
+    [JsiiInterface(nativeType: typeof(IConstruct), fullyQualifiedName: "@bellatia-cdk/core.IConstruct")]
+    public interface IConstruct : Constructs.IConstruct, IDependable
+    {
+        [JsiiProperty(name: "node", typeJson: "{\"fqn\":\"@bellatia-cdk/core.ConstructNode\"}")]
+        ConstructNode Node { get; }
+    }
+
+    [JsiiInterface(nativeType: typeof(IResource), fullyQualifiedName: "@bellatia-cdk/core.IResource")]
+    public interface IResource : IConstruct
+    {
+        [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"@bellatia-cdk/core.ResourceEnvironment\"}")]
+        IResourceEnvironment Env { get; }
+
+        [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"@bellatia-cdk/core.Stack\"}")]
+        Stack Stack { get; }
+    }
+
+    [JsiiInterface(nativeType: typeof(IResourceEnvironment), fullyQualifiedName: "@bellatia-cdk/core.ResourceEnvironment")]
+    public interface IResourceEnvironment
+    {
+        [JsiiProperty(name: "account", typeJson: "{\"primitive\":\"string\"}")]
+        string Account { get; }
+
+        [JsiiProperty(name: "region", typeJson: "{\"primitive\":\"string\"}")]
+        string Region { get; }
+    }
+
+    [JsiiTypeProxy(nativeType: typeof(IResourceEnvironment), fullyQualifiedName: "@bellatia-cdk/core.ResourceEnvironment")]
+    internal sealed class ResourceEnvironmentProxy : DeputyBase, IResourceEnvironment
+    {
+        private ResourceEnvironmentProxy(ByRefValue reference): base(reference)
+        {
+        }
+
+        [JsiiProperty(name: "account", typeJson: "{\"primitive\":\"string\"}")]
+        public string Account => GetInstanceProperty<string>();
+
+        [JsiiProperty(name: "region", typeJson: "{\"primitive\":\"string\"}")]
+        public string Region => GetInstanceProperty<string>();
+    }
+
+    [JsiiEnum(nativeType: typeof(RemovalPolicy), fullyQualifiedName: "@bellatia-cdk/core.RemovalPolicy")]
+    public enum RemovalPolicy
+    {
+        [JsiiEnumMember(value: "DESTROY")]
+        DESTROY,
+        [JsiiEnumMember(value: "RETAIN")]
+        RETAIN,
+        [JsiiEnumMember(value: "SNAPSHOT")]
+        SNAPSHOT
+    }
+
+    /// <summary>The tree node of a construct.</summary>
+    [JsiiClass(nativeType: typeof(ConstructNode), fullyQualifiedName: "@bellatia-cdk/core.ConstructNode")]
+    public class ConstructNode : DeputyBase
+    {
+        protected ConstructNode(ByRefValue reference): base(reference)
+        {
+        }
+
+        [JsiiProperty(name: "id", typeJson: "{\"primitive\":\"string\"}")]
+        public virtual string Id => GetInstanceProperty<string>();
+    }
+
+    [JsiiClass(nativeType: typeof(Construct), fullyQualifiedName: "@bellatia-cdk/core.Construct", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}}]")]
+    public class Construct : DeputyBase, IConstruct
+    {
+        protected Construct(ByRefValue reference): base(reference)
+        {
+        }
+
+        protected Construct(DeputyProps props): base(props)
+        {
+        }
+
+        [JsiiProperty(name: "node", typeJson: "{\"fqn\":\"@bellatia-cdk/core.ConstructNode\"}")]
+        public virtual ConstructNode Node => GetInstanceProperty<ConstructNode>();
+    }
+
+    [JsiiClass(nativeType: typeof(Resource), fullyQualifiedName: "@bellatia-cdk/core.Resource", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"props\",\"optional\":true,\"type\":{\"fqn\":\"@bellatia-cdk/core.ResourceProps\"}}]")]
+    public abstract class Resource : Construct, IResource
+    {
+        protected Resource(ByRefValue reference): base(reference)
+        {
+        }
+
+        protected Resource(DeputyProps props): base(props)
+        {
+        }
+
+        [JsiiMethod(name: "applyRemovalPolicy", parametersJson: "[{\"name\":\"policy\",\"type\":{\"fqn\":\"@bellatia-cdk/core.RemovalPolicy\"}}]")]
+        public virtual void ApplyRemovalPolicy(RemovalPolicy policy)
+        {
+            InvokeInstanceVoidMethod(new System.Type[]{typeof(RemovalPolicy)}, new object[]{policy});
+        }
+
+        [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"@bellatia-cdk/core.ResourceEnvironment\"}")]
+        public virtual IResourceEnvironment Env => GetInstanceProperty<IResourceEnvironment>();
+
+        [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"@bellatia-cdk/core.Stack\"}")]
+        public virtual Stack Stack => GetInstanceProperty<Stack>();
+    }
+
+    /// <summary>The root scope that callers create; the host keeps it like any other construct.</summary>
+    [JsiiClass(nativeType: typeof(Stack), fullyQualifiedName: "@bellatia-cdk/core.Stack", parametersJson: "[{\"name\":\"scope\",\"optional\":true,\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"optional\":true,\"type\":{\"primitive\":\"string\"}}]")]
+    public class Stack : Construct
+    {
+        public Stack(Construct? scope = null, string? id = null): base(new DeputyProps(new object?[]{scope, id}))
+        {
+        }
+
+        protected Stack(ByRefValue reference): base(reference)
+        {
+        }
+    }
+}
+
+namespace Amazon.CDK.Internal.DependencyResolution
+{
+    public sealed class Anchor
+    {
+    }
+}
