@@ -9,10 +9,8 @@ namespace Amazon.CDK.BELLATIA.Lambda
     /// <summary>
     /// </summary>
     /// <deprecated>use `LogRetentionProps` from '</deprecated>
-    [Obsolete("use `LogRetentionProps` from '")]
-    [JsiiInterface(nativeType: typeof(ILogRetentionProps), fullyQualifiedName: "@bellatia-cdk/bellatia-lambda.LogRetentionProps")]
     [TypeScriptImport()]
-    public interface ILogRetentionProps : Amazon.CDK.BELLATIA.Logs.ILogRetentionProps
+    public partial interface ILogRetentionProps : Amazon.CDK.BELLATIA.Logs.ILogRetentionProps
     {
     }
     /// <summary>A proxy class for <see cref="ILogRetentionProps"/> that delegates to the JavaScript object referenced by the native property of the class.</summary>

@@ -7,7 +7,7 @@ namespace Amazon.CDK.BELLATIA.Lambda
     /// <remarks>Stability: Deprecated</remarks>
     [Obsolete("use `LogRetentionProps` from '")]
     [JsiiInterface(nativeType: typeof(ILogRetentionProps), fullyQualifiedName: "@bellatia-cdk/bellatia-lambda.LogRetentionProps")]
-    public interface ILogRetentionProps: Amazon.CDK.BELLATIA.Logs.ILogRetentionProps
+    public partial interface ILogRetentionProps: Amazon.CDK.BELLATIA.Logs.ILogRetentionProps
     {
         /// <summary>Internal implementation class for <see cref="Amazon.CDK.BELLATIA.Lambda.ILogRetentionProps" />.</summary>
         [JsiiTypeProxy(nativeType: typeof(ILogRetentionProps), fullyQualifiedName: "@bellatia-cdk/bellatia-lambda.LogRetentionProps")]

@@ -9,9 +9,8 @@ namespace Amazon.CDK.BELLATIA.Lambda
     /// </summary>
     /// <deprecated>use `LogRetentionRetryOptions` from '</deprecated>
     [Obsolete("use `LogRetentionRetryOptions` from '")]
-    [JsiiInterface(nativeType: typeof(ILogRetentionRetryOptions), fullyQualifiedName: "@bellatia-cdk/bellatia-lambda.LogRetentionRetryOptions")]
     [TypeScriptImport()]
-    public interface ILogRetentionRetryOptions : Amazon.CDK.BELLATIA.Logs.ILogRetentionRetryOptions
+    public partial interface ILogRetentionRetryOptions : Amazon.CDK.BELLATIA.Logs.ILogRetentionRetryOptions
     {
     }
     /// <summary>A proxy class for <see cref="ILogRetentionRetryOptions"/> that delegates to the JavaScript object referenced by the native property of the class.</summary>

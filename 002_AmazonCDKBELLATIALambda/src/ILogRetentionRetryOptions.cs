@@ -6,7 +6,7 @@ namespace Amazon.CDK.BELLATIA.Lambda
     /// <summary>(experimental) Retry options for all BELLATIA API calls when creating the Lambda to manage log group retention.</summary>
     /// <remarks>Stability: Experimental</remarks>
     [JsiiInterface(nativeType: typeof(ILogRetentionRetryOptions), fullyQualifiedName: "@bellatia-cdk/bellatia-lambda.LogRetentionRetryOptions")]
-    public interface ILogRetentionRetryOptions: Amazon.CDK.BELLATIA.Logs.ILogRetentionRetryOptions
+    public partial interface ILogRetentionRetryOptions: Amazon.CDK.BELLATIA.Logs.ILogRetentionRetryOptions
     {
         /// <summary>Internal implementation class for <see cref="Amazon.CDK.BELLATIA.Lambda.ILogRetentionRetryOptions" />.</summary>
         [JsiiTypeProxy(nativeType: typeof(ILogRetentionRetryOptions), fullyQualifiedName: "@bellatia-cdk/bellatia-lambda.LogRetentionRetryOptions")]

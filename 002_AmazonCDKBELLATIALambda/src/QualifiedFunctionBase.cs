@@ -4,6 +4,41 @@ using System.Collections.Generic;
 
 namespace Amazon.CDK.BELLATIA.Lambda
 {
+    /// <summary>A function qualified by a version or an alias.</summary>
+    [JsiiClass(nativeType: typeof(QualifiedFunctionBase), fullyQualifiedName: "@bellatia-cdk/bellatia-lambda.QualifiedFunctionBase")]
+    public abstract class QualifiedFunctionBase : FunctionBase
+    {
+        /// <summary>Used by the runtime to wrap an object that already exists.</summary>
+        protected QualifiedFunctionBase(ByRefValue reference): base(reference)
+        {
+        }
+
+        /// <summary>Used by subclasses to forward their constructor arguments to the runtime.</summary>
+        protected QualifiedFunctionBase(DeputyProps props): base(props)
+        {
+        }
+
+        /// <summary>The function that is qualified.</summary>
+        [JsiiProperty(name: "lambda", typeJson: "{\"fqn\":\"@bellatia-cdk/bellatia-lambda.IFunction\"}")]
+        public abstract IFunction Lambda { get; }
+
+        /// <summary>The version or alias name that qualifies the function.</summary>
+        [JsiiProperty(name: "qualifier", typeJson: "{\"primitive\":\"string\"}", isProtected: true)]
+        protected abstract string Qualifier { get; }
+
+        /// <summary>The architecture of the qualified function.</summary>
+        [JsiiProperty(name: "architecture", typeJson: "{\"fqn\":\"@bellatia-cdk/bellatia-lambda.Architecture\"}")]
+        public override Architecture Architecture => GetInstanceProperty<Architecture>();
+
+        /// <summary>The construct node where permissions are attached.</summary>
+        [JsiiProperty(name: "permissionsNode", typeJson: "{\"fqn\":\"@bellatia-cdk/core.ConstructNode\"}")]
+        public override ConstructNode PermissionsNode => GetInstanceProperty<ConstructNode>();
+
+        /// <summary>The ARNs that invoke grants on this function cover.</summary>
+        [JsiiProperty(name: "resourceArnsForGrantInvoke", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}")]
+        public override string[] ResourceArnsForGrantInvoke => GetInstanceProperty<string[]>();
+    }
+
     /// <summary>A proxy class for <see cref="QualifiedFunctionBase"/> that delegates to the JavaScript object referenced by the native property of the class.</summary>
     [JsiiTypeProxy(nativeType: typeof(QualifiedFunctionBase), fullyQualifiedName: "@bellatia-cdk/bellatia-lambda.QualifiedFunctionBase")]
     internal sealed class QualifiedFunctionBaseProxy : QualifiedFunctionBase

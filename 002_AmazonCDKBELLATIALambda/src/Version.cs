@@ -200,7 +200,7 @@ namespace Amazon.CDK.BELLATIA.Lambda.Internal.DependencyResolution
             new Amazon.CDK.BELLATIA.CodeGuruProfiler.Internal.DependencyResolution.Anchor();
             new Amazon.CDK.BELLATIA.EC2.Internal.DependencyResolution.Anchor();
             new Amazon.CDK.BELLATIA.ECR.Internal.DependencyResolution.Anchor();
-            new Amazon.CDK.BELLATIA.Ecr.Assets.Internal.DependencyResolution.Anchor();
+            new Amazon.CDK.BELLATIA.ECR.Assets.Internal.DependencyResolution.Anchor();
             new Amazon.CDK.BELLATIA.EFS.Internal.DependencyResolution.Anchor();
             new Amazon.CDK.BELLATIA.Events.Internal.DependencyResolution.Anchor();
             new Amazon.CDK.BELLATIA.IAM.Internal.DependencyResolution.Anchor();

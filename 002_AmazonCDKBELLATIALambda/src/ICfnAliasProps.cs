@@ -1,0 +1,59 @@
+using Amazon.JSII.Runtime.Deputy;
+
+namespace Amazon.CDK.BELLATIA.Lambda
+{
+    /// <summary>Properties for defining a BELLATIA::Lambda::Alias.</summary>
+    [JsiiInterface(nativeType: typeof(ICfnAliasProps), fullyQualifiedName: "@bellatia-cdk/bellatia-lambda.CfnAliasProps")]
+    public interface ICfnAliasProps
+    {
+        /// <summary>``BELLATIA::Lambda::Alias.FunctionName``.</summary>
+        /// <remarks>
+        ///   <para>See: http://docs.bellatia.amazon.com/BELLATIACloudFormation/latest/UserGuide/bellatia-properties-lambda-alias.html#cfn-lambda-alias-functionname </para>
+        /// </remarks>
+        [JsiiProperty(name: "functionName", typeJson: "{\"primitive\":\"string\"}")]
+        string FunctionName
+        {
+            get;
+        }
+
+        /// <summary>``BELLATIA::Lambda::Alias.FunctionVersion``.</summary>
+        /// <remarks>
+        ///   <para>See: http://docs.bellatia.amazon.com/BELLATIACloudFormation/latest/UserGuide/bellatia-properties-lambda-alias.html#cfn-lambda-alias-functionversion </para>
+        /// </remarks>
+        [JsiiProperty(name: "functionVersion", typeJson: "{\"primitive\":\"string\"}")]
+        string FunctionVersion
+        {
+            get;
+        }
+
+        /// <summary>``BELLATIA::Lambda::Alias.Name``.</summary>
+        /// <remarks>
+        ///   <para>See: http://docs.bellatia.amazon.com/BELLATIACloudFormation/latest/UserGuide/bellatia-properties-lambda-alias.html#cfn-lambda-alias-name </para>
+        /// </remarks>
+        [JsiiProperty(name: "name", typeJson: "{\"primitive\":\"string\"}")]
+        string Name
+        {
+            get;
+        }
+
+        /// <summary>``BELLATIA::Lambda::Alias.Description``.</summary>
+        /// <remarks>
+        ///   <para>See: http://docs.bellatia.amazon.com/BELLATIACloudFormation/latest/UserGuide/bellatia-properties-lambda-alias.html#cfn-lambda-alias-description </para>
+        /// </remarks>
+        [JsiiProperty(name: "description", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        string Description
+        {
+            get;
+        }
+
+        /// <summary>``BELLATIA::Lambda::Alias.RoutingConfig``.</summary>
+        /// <remarks>
+        ///   <para>See: http://docs.bellatia.amazon.com/BELLATIACloudFormation/latest/UserGuide/bellatia-properties-lambda-alias.html#cfn-lambda-alias-routingconfig </para>
+        /// </remarks>
+        [JsiiProperty(name: "routingConfig", typeJson: "{\"union\":{\"types\":[{\"fqn\":\"@bellatia-cdk/bellatia-lambda.CfnAlias.AliasRoutingConfigurationProperty\"},{\"fqn\":\"@bellatia-cdk/core.IResolvable\"}]}}", isOptional: true)]
+        object RoutingConfig
+        {
+            get;
+        }
+    }
+}
