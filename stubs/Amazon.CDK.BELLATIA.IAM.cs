@@ -99,6 +99,37 @@ namespace Amazon.CDK.BELLATIA.IAM
         [JsiiProperty(name: "actions", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}")]
         public virtual string[] Actions => GetInstanceProperty<string[]>();
     }
+
+    // The role that an EC2 instance hands out.
+    [JsiiInterface(nativeType: typeof(IRole), fullyQualifiedName: "@bellatia-cdk/bellatia-iam.IRole")]
+    public interface IRole : IPrincipal, Amazon.CDK.IResource
+    {
+        [JsiiProperty(name: "roleArn", typeJson: "{\"primitive\":\"string\"}")]
+        string RoleArn { get; }
+    }
+
+    [JsiiTypeProxy(nativeType: typeof(IRole), fullyQualifiedName: "@bellatia-cdk/bellatia-iam.IRole")]
+    internal sealed class IRoleProxy : DeputyBase, IRole
+    {
+        private IRoleProxy(ByRefValue reference): base(reference)
+        {
+        }
+
+        [JsiiProperty(name: "roleArn", typeJson: "{\"primitive\":\"string\"}")]
+        public string RoleArn => GetInstanceProperty<string>();
+
+        [JsiiProperty(name: "grantPrincipal", typeJson: "{\"fqn\":\"@bellatia-cdk/bellatia-iam.IPrincipal\"}")]
+        public IPrincipal GrantPrincipal => GetInstanceProperty<IPrincipal>();
+
+        [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"@bellatia-cdk/core.ResourceEnvironment\"}")]
+        public Amazon.CDK.IResourceEnvironment Env => GetInstanceProperty<Amazon.CDK.IResourceEnvironment>();
+
+        [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"@bellatia-cdk/core.Stack\"}")]
+        public Amazon.CDK.Stack Stack => GetInstanceProperty<Amazon.CDK.Stack>();
+
+        [JsiiProperty(name: "node", typeJson: "{\"fqn\":\"@bellatia-cdk/core.ConstructNode\"}")]
+        public Amazon.CDK.ConstructNode Node => GetInstanceProperty<Amazon.CDK.ConstructNode>();
+    }
 }
 
 namespace Amazon.CDK.BELLATIA.IAM.Internal.DependencyResolution

@@ -132,3 +132,87 @@ namespace Amazon.CDK.Internal.DependencyResolution
     {
     }
 }
+
+// The core types that the EC2 part uses: template resources, their tags and their inspection.
+namespace Amazon.CDK
+{
+    [JsiiInterface(nativeType: typeof(IResourceProps), fullyQualifiedName: "@bellatia-cdk/core.ResourceProps")]
+    public interface IResourceProps
+    {
+    }
+
+    [JsiiInterface(nativeType: typeof(ICfnTag), fullyQualifiedName: "@bellatia-cdk/core.CfnTag")]
+    public interface ICfnTag
+    {
+        [JsiiProperty(name: "key", typeJson: "{\"primitive\":\"string\"}")]
+        string Key { get; }
+
+        [JsiiProperty(name: "value", typeJson: "{\"primitive\":\"string\"}")]
+        string Value { get; }
+    }
+
+    [JsiiTypeProxy(nativeType: typeof(ICfnTag), fullyQualifiedName: "@bellatia-cdk/core.CfnTag")]
+    internal sealed class CfnTagProxy : DeputyBase, ICfnTag
+    {
+        private CfnTagProxy(ByRefValue reference): base(reference)
+        {
+        }
+
+        [JsiiProperty(name: "key", typeJson: "{\"primitive\":\"string\"}")]
+        public string Key => GetInstanceProperty<string>();
+
+        [JsiiProperty(name: "value", typeJson: "{\"primitive\":\"string\"}")]
+        public string Value => GetInstanceProperty<string>();
+    }
+
+    /// <summary>The tags of a taggable resource.</summary>
+    [JsiiClass(nativeType: typeof(TagManager), fullyQualifiedName: "@bellatia-cdk/core.TagManager")]
+    public class TagManager : DeputyBase
+    {
+        protected TagManager(ByRefValue reference): base(reference)
+        {
+        }
+    }
+
+    /// <summary>Collects the attributes that constructs disclose when the tree is inspected.</summary>
+    [JsiiClass(nativeType: typeof(TreeInspector), fullyQualifiedName: "@bellatia-cdk/core.TreeInspector")]
+    public class TreeInspector : DeputyBase
+    {
+        public TreeInspector(): base(new DeputyProps(new object[]{}))
+        {
+        }
+
+        protected TreeInspector(ByRefValue reference): base(reference)
+        {
+        }
+    }
+
+    [JsiiInterface(nativeType: typeof(IInspectable), fullyQualifiedName: "@bellatia-cdk/core.IInspectable")]
+    public interface IInspectable
+    {
+        [JsiiMethod(name: "inspect", parametersJson: "[{\"name\":\"inspector\",\"type\":{\"fqn\":\"@bellatia-cdk/core.TreeInspector\"}}]")]
+        void Inspect(TreeInspector inspector);
+    }
+
+    /// <summary>A template resource; the generated Cfn* classes derive from it.</summary>
+    [JsiiClass(nativeType: typeof(CfnResource), fullyQualifiedName: "@bellatia-cdk/core.CfnResource")]
+    public class CfnResource : Construct
+    {
+        protected CfnResource(ByRefValue reference): base(reference)
+        {
+        }
+
+        protected CfnResource(DeputyProps props): base(props)
+        {
+        }
+
+        [JsiiMethod(name: "renderProperties", returnsJson: "{\"type\":{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}}", parametersJson: "[{\"name\":\"props\",\"type\":{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}}]")]
+        protected virtual System.Collections.Generic.IDictionary<string, object> RenderProperties(System.Collections.Generic.IDictionary<string, object> props)
+        {
+            return InvokeInstanceMethod<System.Collections.Generic.IDictionary<string, object>>(new System.Type[]{typeof(System.Collections.Generic.IDictionary<string, object>)}, new object[]{props});
+        }
+
+        [JsiiProperty(name: "cfnProperties", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isProtected: true)]
+        protected virtual System.Collections.Generic.IDictionary<string, object> CfnProperties => GetInstanceProperty<System.Collections.Generic.IDictionary<string, object>>();
+    }
+}
