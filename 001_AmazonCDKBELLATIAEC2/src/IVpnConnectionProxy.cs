@@ -50,6 +50,12 @@ namespace Amazon.CDK.BELLATIA.EC2
             get => GetInstanceProperty<string>();
         }
 
+        [JsiiProperty(name: "env", typeJson: "{\"fqn\":\"@bellatia-cdk/core.ResourceEnvironment\"}", isOverride: false)]
+        public Amazon.CDK.IResourceEnvironment Env
+        {
+            get => GetInstanceProperty<Amazon.CDK.IResourceEnvironment>();
+        }
+
         [JsiiProperty(name: "stack", typeJson: "{\"fqn\":\"@bellatia-cdk/core.Stack\"}", isOverride: false)]
         public Amazon.CDK.Stack Stack
         {
