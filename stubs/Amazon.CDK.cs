@@ -133,9 +133,29 @@ namespace Amazon.CDK.Internal.DependencyResolution
     }
 }
 
-// The core types that the EC2 part uses: template resources, their tags and their inspection.
+// The core types that the EC2 part uses: the dependables and constructs a VPC hands out, template
+// resources, their tags and their inspection.
 namespace Amazon.CDK
 {
+    [JsiiTypeProxy(nativeType: typeof(IDependable), fullyQualifiedName: "@bellatia-cdk/core.IDependable")]
+    internal sealed class IDependableProxy : DeputyBase, IDependable
+    {
+        private IDependableProxy(ByRefValue reference): base(reference)
+        {
+        }
+    }
+
+    [JsiiTypeProxy(nativeType: typeof(IConstruct), fullyQualifiedName: "@bellatia-cdk/core.IConstruct")]
+    internal sealed class IConstructProxy : DeputyBase, IConstruct
+    {
+        private IConstructProxy(ByRefValue reference): base(reference)
+        {
+        }
+
+        [JsiiProperty(name: "node", typeJson: "{\"fqn\":\"@bellatia-cdk/core.ConstructNode\"}")]
+        public ConstructNode Node => GetInstanceProperty<ConstructNode>();
+    }
+
     [JsiiInterface(nativeType: typeof(IResourceProps), fullyQualifiedName: "@bellatia-cdk/core.ResourceProps")]
     public interface IResourceProps
     {
