@@ -74,7 +74,7 @@ namespace Amazon.CDK
     }
 
     [JsiiClass(nativeType: typeof(Construct), fullyQualifiedName: "@bellatia-cdk/core.Construct", parametersJson: "[{\"name\":\"scope\",\"type\":{\"fqn\":\"constructs.Construct\"}},{\"name\":\"id\",\"type\":{\"primitive\":\"string\"}}]")]
-    public class Construct : DeputyBase, IConstruct
+    public class Construct : Constructs.Construct, IConstruct
     {
         protected Construct(ByRefValue reference): base(reference)
         {
@@ -234,5 +234,37 @@ namespace Amazon.CDK
 
         [JsiiProperty(name: "cfnProperties", typeJson: "{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}", isProtected: true)]
         protected virtual System.Collections.Generic.IDictionary<string, object> CfnProperties => GetInstanceProperty<System.Collections.Generic.IDictionary<string, object>>();
+    }
+}
+
+// The core types that the Lambda part uses: durations, sizes and template parameters that its
+// members hand back.
+namespace Amazon.CDK
+{
+    /// <summary>A length of time.</summary>
+    [JsiiClass(nativeType: typeof(Duration), fullyQualifiedName: "@bellatia-cdk/core.Duration")]
+    public class Duration : DeputyBase
+    {
+        protected Duration(ByRefValue reference): base(reference)
+        {
+        }
+    }
+
+    /// <summary>An amount of storage.</summary>
+    [JsiiClass(nativeType: typeof(Size), fullyQualifiedName: "@bellatia-cdk/core.Size")]
+    public class Size : DeputyBase
+    {
+        protected Size(ByRefValue reference): base(reference)
+        {
+        }
+    }
+
+    /// <summary>A template parameter.</summary>
+    [JsiiClass(nativeType: typeof(CfnParameter), fullyQualifiedName: "@bellatia-cdk/core.CfnParameter")]
+    public class CfnParameter : Construct
+    {
+        protected CfnParameter(ByRefValue reference): base(reference)
+        {
+        }
     }
 }
