@@ -36,7 +36,7 @@ namespace Amazon.CDK.BELLATIA.Lambda
         /// <summary>Called when the lambda or layer is initialized to allow this object to bind to the stack, add resources and have fun.</summary>
         /// <param name="scope">the binding scope.</param>
         /// <remarks>stability: experimental</remarks>
-        [JsiiMethod("bind", "{\"type\":{\"fqn\":\"@bellatia-cdk/bellatia-lambda.CodeConfig\"}}", "[{\"docs\":{\"remarks\":\"Don\'t be smart about trying to down-cast or\nassume it\'s initialized. You may just use it as a construct scope.\",\"summary\":\"The binding scope.\"},\"name\":\"scope\",\"type\":{\"fqn\":\"@bellatia-cdk/core.Construct\"}}]", false, false)]
+        [JsiiMethod("bind", "{\"type\":{\"fqn\":\"@bellatia-cdk/bellatia-lambda.CodeConfig\"}}", "[{\"docs\":{\"remarks\":\"Don\'t be smart about trying to down-cast or\\nassume it\'s initialized. You may just use it as a construct scope.\",\"summary\":\"The binding scope.\"},\"name\":\"scope\",\"type\":{\"fqn\":\"@bellatia-cdk/core.Construct\"}}]", false, false)]
         public override Amazon.CDK.BELLATIA.Lambda.ICodeConfig Bind(Amazon.CDK.Construct scope)
         {
             // The parameter type array picks the JavaScript method overload, so it must match the
