@@ -9,6 +9,14 @@ namespace Amazon.CDK
     {
     }
 
+    [JsiiTypeProxy(nativeType: typeof(IDependable), fullyQualifiedName: "@bellatia-cdk/core.IDependable")]
+    internal sealed class IDependableProxy : DeputyBase, IDependable
+    {
+        private IDependableProxy(ByRefValue reference): base(reference)
+        {
+        }
+    }
+
     [JsiiInterface(nativeType: typeof(IConstruct), fullyQualifiedName: "@bellatia-cdk/core.IConstruct")]
     public interface IConstruct : Constructs.IConstruct, IDependable
     {

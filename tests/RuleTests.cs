@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Text.Json;
+using Amazon.CDK;
+using Amazon.CDK.BELLATIA.S3;
+using Amazon.JSII.Runtime;
+using Amazon.JSII.Runtime.Deputy;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>The rules that every job rests on, over the three parts' assemblies.</summary>
+public class RuleTests
+{
+    static readonly Assembly[] Parts = { typeof(Bucket).Assembly };
+
+    static IEnumerable<Type> PartTypes => Parts.SelectMany(a => a.GetTypes());
+
+    const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+
+    [Fact]
+    public void EveryAttributeJsonParses()
+    {
+        var failures = new List<string>();
+        void Parse(string? json, string where)
+        {
+            try
+            {
+                if (json != null)
+                {
+                    JsonDocument.Parse(json).Dispose();
+                }
+            }
+            catch (JsonException e)
+            {
+                failures.Add($"{where}: {e.Message}");
+            }
+        }
+        foreach (var type in PartTypes)
+        {
+            Parse(type.GetCustomAttribute<JsiiClassAttribute>()?.ParametersJson, type.FullName!);
+            foreach (var property in type.GetProperties(All))
+            {
+                Parse(property.GetCustomAttribute<JsiiPropertyAttribute>()?.TypeJson, $"{type.FullName}.{property.Name}");
+            }
+            foreach (var method in type.GetMethods(All))
+            {
+                var attribute = method.GetCustomAttribute<JsiiMethodAttribute>();
+                Parse(attribute?.ReturnsJson, $"{type.FullName}.{method.Name} returns");
+                Parse(attribute?.ParametersJson, $"{type.FullName}.{method.Name} parameters");
+            }
+        }
+        Assert.Empty(failures);
+    }
+
+    [Fact]
+    public void EveryReturnedInterfaceHasAProxy()
+    {
+        var proxied = AppDomain.CurrentDomain.GetAssemblies().Concat(Parts).Distinct().SelectMany(a => a.GetTypes())
+            .Select(t => t.GetCustomAttribute<JsiiTypeProxyAttribute>()?.NativeType).Where(t => t != null).ToHashSet();
+        var missing = new SortedSet<string>();
+        foreach (var type in PartTypes)
+        {
+            var returned = type.GetProperties(All).Where(p => p.GetCustomAttribute<JsiiPropertyAttribute>() != null).Select(p => p.PropertyType)
+                .Concat(type.GetMethods(All).Where(m => m.GetCustomAttribute<JsiiMethodAttribute>() != null).Select(m => m.ReturnType));
+            foreach (var result in returned)
+            {
+                var element = result.IsArray ? result.GetElementType()! : result;
+                if ((element.IsInterface || element.IsAbstract && element.IsClass) && element.Namespace!.StartsWith("Amazon.CDK") && !proxied.Contains(element))
+                {
+                    missing.Add($"{element.FullName} (from {type.FullName})");
+                }
+            }
+        }
+        Assert.Empty(missing);
+    }
+
+    [Fact]
+    public void NullRequiredArgumentIsRefusedBeforeTheHost()
+    {
+        var stack = new Stack(null, "Rules");
+        var before = JsiiHost.Log.Count;
+
+        var refused = Assert.Throws<ArgumentNullException>(() => new Bucket(stack, null!));
+        Assert.Equal("id", refused.ParamName);
+        Assert.Equal(before, JsiiHost.Log.Count);
+        new Bucket(stack, "Optional", null);
+        Assert.Equal("new @bellatia-cdk/bellatia-s3.Bucket Optional {\"scope\":\"Rules\",\"id\":\"Optional\"}", JsiiHost.Log.Last());
+    }
+}
