@@ -313,7 +313,7 @@ namespace Amazon.JSII.Runtime.Deputy
                 foreach (var property in candidate.GetProperties(flags))
                 {
                     var attribute = property.GetCustomAttribute<JsiiPropertyAttribute>(false);
-                    if (property.Name == name && attribute != null)
+                    if (attribute != null && Named(property, name))
                     {
                         return (property, attribute);
                     }
@@ -326,12 +326,15 @@ namespace Amazon.JSII.Runtime.Deputy
         {
             var flags = Declared | (isStatic ? BindingFlags.Static : BindingFlags.Instance);
             var methods = Hierarchy(type, isStatic).SelectMany(t => t.GetMethods(flags))
-                .Where(m => m.Name == name && m.GetCustomAttribute<JsiiMethodAttribute>(false) != null).ToList();
+                .Where(m => Named(m, name) && m.GetCustomAttribute<JsiiMethodAttribute>(false) != null).ToList();
             var method = methods.FirstOrDefault(m => m.GetParameters().Select(p => p.ParameterType).SequenceEqual(parameterTypes))
                 ?? methods.FirstOrDefault(m => m.GetParameters().Length == parameterTypes.Length)
                 ?? throw new InvalidOperationException($"No jsii method for member '{name}' on {type.FullName}.");
             return method.GetCustomAttribute<JsiiMethodAttribute>(false)!;
         }
+
+        /// <summary>The member's name, or an explicit interface implementation of it.</summary>
+        static bool Named(MemberInfo member, string name) => member.Name == name || member.Name.EndsWith("." + name);
 
         static IEnumerable<Type> Hierarchy(Type type, bool isStatic)
         {
