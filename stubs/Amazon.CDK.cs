@@ -141,18 +141,10 @@ namespace Amazon.CDK.Internal.DependencyResolution
     }
 }
 
-// The core types that the EC2 part uses: the dependables and constructs a VPC hands out, template
-// resources, their tags and their inspection.
+// The core types that the EC2 part uses: the constructs a VPC hands out, template resources, their
+// tags and their inspection.
 namespace Amazon.CDK
 {
-    [JsiiTypeProxy(nativeType: typeof(IDependable), fullyQualifiedName: "@bellatia-cdk/core.IDependable")]
-    internal sealed class IDependableProxy : DeputyBase, IDependable
-    {
-        private IDependableProxy(ByRefValue reference): base(reference)
-        {
-        }
-    }
-
     [JsiiTypeProxy(nativeType: typeof(IConstruct), fullyQualifiedName: "@bellatia-cdk/core.IConstruct")]
     internal sealed class IConstructProxy : DeputyBase, IConstruct
     {
