@@ -500,16 +500,16 @@ namespace Amazon.JSII.Runtime.Deputy
 
         static readonly ConditionalWeakTable<object, HostObject> Callbacks = new();
 
-        /// <summary>A struct: a by-value class, or an object whose jsii interfaces hold properties and no methods.</summary>
+        /// <summary>A struct: a by-value class, or an object behind a jsii struct interface (one whose jsii name has no I prefix).</summary>
         static bool IsStruct(Type type)
         {
             if (type.GetCustomAttribute<JsiiByValueAttribute>(false) != null)
             {
                 return true;
             }
-            var faces = type.GetInterfaces().Where(i => i.GetCustomAttribute<JsiiInterfaceAttribute>(false) != null).ToList();
-            return faces.Any(i => i.GetProperties().Any(p => p.GetCustomAttribute<JsiiPropertyAttribute>(false) != null))
-                && !faces.Any(i => i.GetMethods().Any(m => m.GetCustomAttribute<JsiiMethodAttribute>(false) != null));
+            var names = type.GetInterfaces().Select(i => i.GetCustomAttribute<JsiiInterfaceAttribute>(false)?.FullyQualifiedName)
+                .Where(n => n != null).Select(n => n!.Substring(n.LastIndexOf('.') + 1)).ToList();
+            return names.Count > 0 && names.All(n => !(n.Length > 1 && n[0] == 'I' && char.IsUpper(n[1])));
         }
 
         static IEnumerable<(string, PropertyInfo)> StructProperties(Type type)
