@@ -313,7 +313,7 @@ namespace Amazon.JSII.Runtime.Deputy
                 foreach (var property in candidate.GetProperties(flags))
                 {
                     var attribute = property.GetCustomAttribute<JsiiPropertyAttribute>(false);
-                    if (property.Name == name && attribute != null)
+                    if (attribute != null && Named(property, name))
                     {
                         return (property, attribute);
                     }
@@ -326,12 +326,15 @@ namespace Amazon.JSII.Runtime.Deputy
         {
             var flags = Declared | (isStatic ? BindingFlags.Static : BindingFlags.Instance);
             var methods = Hierarchy(type, isStatic).SelectMany(t => t.GetMethods(flags))
-                .Where(m => m.Name == name && m.GetCustomAttribute<JsiiMethodAttribute>(false) != null).ToList();
+                .Where(m => Named(m, name) && m.GetCustomAttribute<JsiiMethodAttribute>(false) != null).ToList();
             var method = methods.FirstOrDefault(m => m.GetParameters().Select(p => p.ParameterType).SequenceEqual(parameterTypes))
                 ?? methods.FirstOrDefault(m => m.GetParameters().Length == parameterTypes.Length)
                 ?? throw new InvalidOperationException($"No jsii method for member '{name}' on {type.FullName}.");
             return method.GetCustomAttribute<JsiiMethodAttribute>(false)!;
         }
+
+        /// <summary>The member's name, or an explicit interface implementation of it.</summary>
+        static bool Named(MemberInfo member, string name) => member.Name == name || member.Name.EndsWith("." + name);
 
         static IEnumerable<Type> Hierarchy(Type type, bool isStatic)
         {
@@ -497,16 +500,16 @@ namespace Amazon.JSII.Runtime.Deputy
 
         static readonly ConditionalWeakTable<object, HostObject> Callbacks = new();
 
-        /// <summary>A struct: a by-value class, or an object whose jsii interfaces hold properties and no methods.</summary>
+        /// <summary>A struct: a by-value class, or an object behind a jsii struct interface (one whose jsii name has no I prefix).</summary>
         static bool IsStruct(Type type)
         {
             if (type.GetCustomAttribute<JsiiByValueAttribute>(false) != null)
             {
                 return true;
             }
-            var faces = type.GetInterfaces().Where(i => i.GetCustomAttribute<JsiiInterfaceAttribute>(false) != null).ToList();
-            return faces.Any(i => i.GetProperties().Any(p => p.GetCustomAttribute<JsiiPropertyAttribute>(false) != null))
-                && !faces.Any(i => i.GetMethods().Any(m => m.GetCustomAttribute<JsiiMethodAttribute>(false) != null));
+            var names = type.GetInterfaces().Select(i => i.GetCustomAttribute<JsiiInterfaceAttribute>(false)?.FullyQualifiedName)
+                .Where(n => n != null).Select(n => n!.Substring(n.LastIndexOf('.') + 1)).ToList();
+            return names.Count > 0 && names.All(n => !(n.Length > 1 && n[0] == 'I' && char.IsUpper(n[1])));
         }
 
         static IEnumerable<(string, PropertyInfo)> StructProperties(Type type)
