@@ -14,7 +14,7 @@ using Xunit;
 /// <summary>The rules that every job rests on, over the three parts' assemblies.</summary>
 public class RuleTests
 {
-    static readonly Assembly[] Parts = { typeof(Bucket).Assembly, typeof(Amazon.CDK.BELLATIA.EC2.Vpc).Assembly };
+    static readonly Assembly[] Parts = { typeof(Bucket).Assembly, typeof(Amazon.CDK.BELLATIA.EC2.Vpc).Assembly, typeof(Amazon.CDK.BELLATIA.Lambda.Function).Assembly };
 
     static IEnumerable<Type> PartTypes => Parts.SelectMany(a => a.GetTypes());
 
