@@ -208,6 +208,12 @@ namespace Amazon.JSII.Runtime.Deputy
             return Runtime.Invoke<T>(Reference.Target, attribute, arguments, $"call {Reference.Target.Id}.");
         }
 
+        /// <summary>The form that names no parameter types: the method is found by its name and argument count.</summary>
+        protected T InvokeInstanceMethod<T>(object?[] arguments, [CallerMemberName] string methodName = "")
+        {
+            return InvokeInstanceMethod<T>(new Type[arguments.Length], arguments, methodName);
+        }
+
         protected void InvokeInstanceVoidMethod(Type[] parameterTypes, object?[] arguments, [CallerMemberName] string methodName = "")
         {
             InvokeInstanceMethod<object>(parameterTypes, arguments, methodName);

@@ -122,7 +122,7 @@ namespace Amazon.CDK.BELLATIA.Lambda
             // the map it returns is what is used. Any C# override of this method only takes effect
             // if the runtime calls back into .NET, so keep the JsiiMethod attribute's name and
             // signature matching the JavaScript declaration.
-            return InvokeInstanceMethod<System.Collections.Generic.IDictionary<string, object>>(new System.Type[]{typeof(System.Collections.Generic.IDictionary<string, object>)}, new object[]{props});
+            return InvokeInstanceMethod<System.Collections.Generic.IDictionary<string, object>>(new object[]{props});
         }
     }
 
@@ -374,7 +374,7 @@ namespace Amazon.CDK.BELLATIA.Lambda
             // The property map goes to the JavaScript renderProperties, and its result replaces
             // the input. The attribute's method name and the JSON type signature must match the
             // JavaScript side, or the call cannot be dispatched.
-            return InvokeInstanceMethod<System.Collections.Generic.IDictionary<string, object>>(new System.Type[]{typeof(System.Collections.Generic.IDictionary<string, object>)}, new object[]{props});
+            return InvokeInstanceMethod<System.Collections.Generic.IDictionary<string, object>>(new object[]{props});
         }
     }
 
