@@ -77,6 +77,45 @@ public class RuleTests
         Assert.Empty(missing);
     }
 
+    /// <summary>Every getter and method of every binding class and proxy finds its jsii name and hands back its declared type.</summary>
+    [Fact]
+    public void EveryMemberFindsItsJsiiName()
+    {
+        var failures = new List<string>();
+        void Try(MemberInfo member, Action call)
+        {
+            try
+            {
+                call();
+            }
+            catch (TargetInvocationException e)
+            {
+                failures.Add($"{member.DeclaringType!.FullName}.{member.Name}: {e.InnerException!.Message}");
+            }
+        }
+        foreach (var type in PartTypes.Where(t => typeof(DeputyBase).IsAssignableFrom(t) && !t.ContainsGenericParameters))
+        {
+            var constructor = type.IsAbstract ? null : type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new[] { typeof(ByRefValue) });
+            var instance = constructor?.Invoke(new object[] { new Stack(null, type.Name).Reference });
+            foreach (var property in type.GetProperties(All & ~BindingFlags.DeclaredOnly).Where(p => p.GetCustomAttribute<JsiiPropertyAttribute>() != null && p.GetMethod != null))
+            {
+                if (property.GetMethod!.IsStatic || instance != null)
+                {
+                    Try(property, () => property.GetValue(instance));
+                }
+            }
+            foreach (var method in type.GetMethods(All & ~BindingFlags.DeclaredOnly).Where(m => m.GetCustomAttribute<JsiiMethodAttribute>() != null && !m.IsAbstract))
+            {
+                if (method.IsStatic || instance != null)
+                {
+                    var arguments = method.GetParameters().Select(p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
+                    Try(method, () => method.Invoke(instance, arguments));
+                }
+            }
+        }
+        Assert.Empty(failures);
+    }
+
     [Fact]
     public void NullRequiredArgumentIsRefusedBeforeTheHost()
     {
