@@ -152,10 +152,10 @@ public class Ec2JobsTests
         Assert.Contains("static MachineImage.genericLinux {\"amiMap\":{\"eu-west-1\":\"ami-0linux\"},\"props\":{\"userData\":\"UserData.forLinux\"}}", log);
         Assert.Contains("static MachineImage.genericWindows {\"amiMap\":{\"eu-west-1\":\"ami-0win\"}}", log);
         Assert.Contains("static MachineImage.latestAmazonLinux {\"props\":{\"generation\":\"AMAZON_LINUX_2\"}}", log);
-        Assert.Contains("static MachineImage.latestWindows {\"version\":\"Windows_Server-2019-English-Full-Base\"}", log);
+        Assert.Contains("static MachineImage.latestWindows {\"version\":\"WINDOWS_SERVER_2019_ENGLISH_FULL_BASE\"}", log);
         Assert.Contains("static MachineImage.lookup {\"props\":{\"name\":\"app-*\",\"owners\":[\"123456789012\"]}}", log);
         Assert.Contains("call MachineImage.genericLinux.getImage {\"scope\":\"E7\"}", log);
-        Assert.Contains("new @bellatia-cdk/bellatia-ec2.WindowsImage WindowsImage {\"version\":\"Windows_Server-2016-English-Full-Base\"}", log);
+        Assert.Contains("new @bellatia-cdk/bellatia-ec2.WindowsImage WindowsImage {\"version\":\"WINDOWS_SERVER_2016_ENGLISH_FULL_BASE\"}", log);
         Assert.Contains("new @bellatia-cdk/bellatia-ec2.LookupMachineImage LookupMachineImage {\"props\":{\"name\":\"base-*\",\"windows\":true}}", log);
     }
 

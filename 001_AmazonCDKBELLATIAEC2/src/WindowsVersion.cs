@@ -7,10 +7,10 @@ namespace Amazon.CDK.BELLATIA.EC2
     public enum WindowsVersion
     {
         /// <summary>Windows Server 2016, English, full base.</summary>
-        [JsiiEnumMember(value: "Windows_Server-2016-English-Full-Base")]
+        [JsiiEnumMember(value: "WINDOWS_SERVER_2016_ENGLISH_FULL_BASE")]
         WINDOWS_SERVER_2016_ENGLISH_FULL_BASE,
         /// <summary>Windows Server 2019, English, full base.</summary>
-        [JsiiEnumMember(value: "Windows_Server-2019-English-Full-Base")]
+        [JsiiEnumMember(value: "WINDOWS_SERVER_2019_ENGLISH_FULL_BASE")]
         WINDOWS_SERVER_2019_ENGLISH_FULL_BASE
     }
 }
