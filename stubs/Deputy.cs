@@ -140,8 +140,6 @@ namespace Amazon.JSII.Runtime.Deputy
         }
 
         internal HostObject Target { get; }
-
-        public string Value => Target.Fqn + "@" + Target.Id;
     }
 
     /// <summary>One parameter of a JsiiClass or JsiiMethod parameters JSON.</summary>
@@ -190,7 +188,7 @@ namespace Amazon.JSII.Runtime.Deputy
 
         protected T GetInstanceProperty<T>([CallerMemberName] string propertyName = "")
         {
-            var (property, attribute) = Runtime.FindProperty(GetType(), propertyName, isStatic: false);
+            var (_, attribute) = Runtime.FindProperty(GetType(), propertyName, isStatic: false);
             return Runtime.ReadProperty<T>(Reference.Target, attribute);
         }
 
