@@ -167,6 +167,8 @@ public class LambdaJobsTests
         var byAttrs = Version_.FromVersionAttributes(stack, "L6Attrs", new VersionAttributes { Lambda = fn, Version = "7" });
         IAlias alias = version.AddAlias("prod");
         var metric = version.Metric("Invocations");
+        // Version.cs also holds the part's dependency anchor, which names every assembly it needs.
+        new Amazon.CDK.BELLATIA.Lambda.Internal.DependencyResolution.Anchor();
 
         Assert.Same(fn, version.Lambda);
         Assert.Equal("${Token[L6Arn.edgeArn]}", byArn.EdgeArn);
