@@ -15,7 +15,7 @@ namespace Amazon.CDK.BELLATIA.EC2
     /// stability:
     /// experimental
     /// </summary>
-    [JsiiClass(typeof(Amazon.CDK.BELLATIA.EC2.MachineImage), "@bellatia-cdk/bellatia-ec2.MachineImage", (string)null)]
+    [JsiiClass(typeof(Amazon.CDK.BELLATIA.EC2.MachineImage), "@bellatia-cdk/bellatia-ec2.MachineImage", null)]
     public abstract class MachineImage : DeputyBase
     {
         /// <summary>Creates a new instance.</summary>

@@ -4,7 +4,7 @@ using Amazon.JSII.Runtime.Deputy;
 namespace Amazon.CDK.BELLATIA.EC2
 {
     /// <summary>Instance User Data.</summary>
-    [JsiiClass(typeof(UserData), "@bellatia-cdk/bellatia-ec2.UserData", (string)null)]
+    [JsiiClass(typeof(UserData), "@bellatia-cdk/bellatia-ec2.UserData", null)]
     public abstract class UserData : DeputyBase
     {
         /// <summary>Creates a new instance.</summary>
